@@ -5,15 +5,13 @@ class MyType {
    public static void Main () {
       random_generator = new Random();
       ada_interpreter_pkg.adainit();
-      string Temp4;
       numbers.value Number = new numbers.value();
       numbers.value Next = new numbers.value();
       numbers.value Temp = new numbers.value();
       numbers.value Count = new numbers.value();
       numbers.value Fibonacci_Number = new numbers.value();
-      Temp4 = numbers_pkg.string_of(numbers_pkg.e);
       // The input is cloned so later arithmetic never shares state with the returned value.
-      Number = ada_runtime_pkg.prompt_dialog(Temp4, false)._deep_clone();
+      Number = ada_runtime_pkg.prompt_dialog(numbers_pkg.string_of(numbers_pkg.e), false)._deep_clone();
       Next = numbers_pkg.make_value__2((double) 1)._deep_clone();
       Temp = numbers_pkg.make_value__2((double) 1)._deep_clone();
       Fibonacci_Number = numbers_pkg.make_value__2((double) 0)._deep_clone();
